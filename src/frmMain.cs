@@ -137,9 +137,11 @@ namespace DORDALIA.DataStructureConverter
             if (this.dlgOpenFile.ShowDialog() == DialogResult.OK)
             {
                 // ResetData reloads the protocol list, which rebinds cbProtocol and raises
-                // SelectedValueChanged; cfg is taken again from the combo's new selection, not
-                // from the protocol chosen before the dialog opened.
+                // SelectedValueChanged with the first protocol; selecting the chosen one again
+                // makes cfg its fresh instance.
+                string protocolName = this.cfg.Name;
                 this.ResetData();
+                this.cbProtocol.SelectedIndex = this.CfgList.FindIndex(p => p.Name == protocolName);
                 this.FDataFile = this.dlgOpenFile.FileName;
                 this.txtFileName.Text = this.FDataFile;
 
@@ -422,11 +424,12 @@ namespace DORDALIA.DataStructureConverter
 
                     while (!parser.EndOfData)
                     {
+                        // After ReadFields, LineNumber points past the row, so subtracting one gives
+                        // that row's line; once the end of the file is reached it is -1, and the last
+                        // row takes the number read before it.
+                        long lineNumber = parser.LineNumber;
                         string[] row = parser.ReadFields();
-                        // LineNumber already points past the row just read, so subtracting one
-                        // gives that row's line number. It is -1 once the end of the file has been
-                        // reached.
-                        res.AppendLine(protocol.GetConvertedRow(inFile.Fields, row, parser.LineNumber - 1, includeExtra));
+                        res.AppendLine(protocol.GetConvertedRow(inFile.Fields, row, parser.LineNumber == -1 ? lineNumber : parser.LineNumber - 1, includeExtra));
                     }
 
                     parser.Close();
@@ -500,11 +503,6 @@ namespace DORDALIA.DataStructureConverter
                 {
                     if (MessageBox.Show("There are additional fields in the input file not used in the final output. Do you want to create an additional file including these fields?", "Additional fields", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        // lock mapping on standard fields
-                        this.gridProtocol.Columns["MappedColumn"].ReadOnly = true;
-
-                        this.gridProtocol.Columns["ExtraMappedColumn"].Visible = true;
-
                         foreach (string field in additionalFields)
                         {
                             // Each extra field gets the next position after the current last one,
@@ -512,10 +510,13 @@ namespace DORDALIA.DataStructureConverter
                             this.cfg.Fields.Add(new ProtocolVar(this.cfg.GetLastPosition(true) + 1, field) { IsExtra = true, Label = "Additional field " + field, MappedColumn = field });
                         }
 
-                        // Rebinding regenerates the columns from the field list, which re-hides
-                        // ExtraMappedColumn, makes it editable and unlocks MappedColumn, undoing
-                        // the two settings made just above.
+                        // Rebinding makes MappedColumn editable again, so the lock comes after it.
                         this.BindProtocolConfig();
+
+                        // lock mapping on standard fields
+                        this.gridProtocol.Columns["MappedColumn"].ReadOnly = true;
+
+                        this.gridProtocol.Columns["ExtraMappedColumn"].Visible = true;
 
                         this.gridProtocol.FirstDisplayedScrollingRowIndex = this.gridProtocol.RowCount - 1;
                     }
@@ -523,8 +524,18 @@ namespace DORDALIA.DataStructureConverter
             }
         }
 
+        /// <summary>
+        /// Shows the conversion errors of the last export in the Results window, when there are any.
+        /// </summary>
         public void ValidateOutput()
         {
+            if (this.cfg.Errors.Count > 0)
+            {
+                using (frmResults results = new frmResults(this.cfg.Errors))
+                {
+                    results.ShowDialog(this);
+                }
+            }
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -51,6 +51,16 @@ namespace DataStructureConverter.Tests
         }
 
         [Fact]
+        public void ExportFile_ReportsEachRowsOwnLine()
+        {
+            ProtocolConfig cfg = ShippedProtocol();
+            InputIncidenceFile input = new InputIncidenceFile(WriteTemp("ID;DATE;TYPE;DESC;PRIORITY\n1;2026-01-05;Network;Router down;3\n\n2;2026-01-06;Power;Outage;x\n3;2026-01-07;Power;Outage;y\n"));
+
+            Assert.True(new frmMain().ExportFile(input, cfg, Path.GetTempFileName()));
+            Assert.Equal(new long[] { 4, 5 }, cfg.Errors.Select(e => e.LineNumber));
+        }
+
+        [Fact]
         public void EmptyValue_TakesUnknownValue_ElseMandatoryIsAnError()
         {
             ProtocolConfig cfg = ShippedProtocol();
