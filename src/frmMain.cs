@@ -283,35 +283,38 @@ namespace DORDALIA.DataStructureConverter
         /// </summary>
         private void GridProtocol_Paint(object sender, PaintEventArgs e)
         {
-            StringFormat strFormat = new StringFormat();
-            strFormat.Alignment = StringAlignment.Center;
-            strFormat.LineAlignment = StringAlignment.Center;
-
-            Font fnt = new Font(this.gridProtocol.Font, FontStyle.Bold);
-
-            //Draw first group text
-            if (this.gridProtocol.Columns.Count > 0)
+            using (StringFormat strFormat = new StringFormat())
+            using (Font fnt = new Font(this.gridProtocol.Font, FontStyle.Bold))
+            using (SolidBrush backBrush = new SolidBrush(this.gridProtocol.ColumnHeadersDefaultCellStyle.BackColor))
+            using (SolidBrush foreBrush = new SolidBrush(this.gridProtocol.ColumnHeadersDefaultCellStyle.ForeColor))
             {
-                Rectangle r1 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Position"].Index, -1, true);
-                int w2 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Name"].Index, -1, true).Width;
-                int w3 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Label"].Index, -1, true).Width;
+                strFormat.Alignment = StringAlignment.Center;
+                strFormat.LineAlignment = StringAlignment.Center;
 
-                r1.X += 1;
-                r1.Y += 1;
-                r1.Width = r1.Width + w2 + w3 - 2;
-                r1.Height = r1.Height / 2 - 2;
-                e.Graphics.FillRectangle(new SolidBrush(this.gridProtocol.ColumnHeadersDefaultCellStyle.BackColor), r1);
-                e.Graphics.DrawString("Required protocol fields", fnt, new SolidBrush(this.gridProtocol.ColumnHeadersDefaultCellStyle.ForeColor), r1, strFormat);
+                //Draw first group text
+                if (this.gridProtocol.Columns.Count > 0)
+                {
+                    Rectangle r1 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Position"].Index, -1, true);
+                    int w2 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Name"].Index, -1, true).Width;
+                    int w3 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Label"].Index, -1, true).Width;
 
-                Rectangle r2 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["MappedColumn"].Index, -1, true);
-                int w5 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["ExtraMappedColumn"].Index, -1, true).Width;
+                    r1.X += 1;
+                    r1.Y += 1;
+                    r1.Width = r1.Width + w2 + w3 - 2;
+                    r1.Height = r1.Height / 2 - 2;
+                    e.Graphics.FillRectangle(backBrush, r1);
+                    e.Graphics.DrawString("Required protocol fields", fnt, foreBrush, r1, strFormat);
 
-                r2.X += 1;
-                r2.Y += 1;
-                r2.Width = r2.Width + w5 - 2;
-                r2.Height = r2.Height / 2 - 2;
-                e.Graphics.FillRectangle(new SolidBrush(this.gridProtocol.ColumnHeadersDefaultCellStyle.BackColor), r2);
-                e.Graphics.DrawString("Available fields", fnt, new SolidBrush(this.gridProtocol.ColumnHeadersDefaultCellStyle.ForeColor), r2, strFormat);
+                    Rectangle r2 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["MappedColumn"].Index, -1, true);
+                    int w5 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["ExtraMappedColumn"].Index, -1, true).Width;
+
+                    r2.X += 1;
+                    r2.Y += 1;
+                    r2.Width = r2.Width + w5 - 2;
+                    r2.Height = r2.Height / 2 - 2;
+                    e.Graphics.FillRectangle(backBrush, r2);
+                    e.Graphics.DrawString("Available fields", fnt, foreBrush, r2, strFormat);
+                }
             }
         }
 
@@ -412,11 +415,9 @@ namespace DORDALIA.DataStructureConverter
                 using (TextFieldParser parser = new TextFieldParser(inFile.Filename))
                 {
                     parser.TextFieldType = FieldType.Delimited;
-                    // Any of the four characters acts as a delimiter, and quotes are not treated
-                    // as enclosing fields, so a value containing one of them is split into
-                    // separate fields.
-                    parser.Delimiters = new string[] { ",", ";", "\t", "|" };
-                    parser.HasFieldsEnclosedInQuotes = false;
+                    // Only the header's delimiter splits fields, and a quoted value may contain it.
+                    parser.Delimiters = new string[] { inFile.Delimiter };
+                    parser.HasFieldsEnclosedInQuotes = true;
                     parser.TrimWhiteSpace = true;
 
                     //first loop read headers

@@ -38,15 +38,15 @@ namespace DataStructureConverter.Tests
         public void ExportFile_WritesTheProtocolLayout()
         {
             ProtocolConfig cfg = ShippedProtocol();
-            InputIncidenceFile input = new InputIncidenceFile(WriteTemp("ID;DATE;TYPE;DESC;PRIORITY\n1;2026-01-05;Network;Router down;3\n2;2026-01-06;;Printer jam;2\n"));
+            InputIncidenceFile input = new InputIncidenceFile(WriteTemp("ID;DATE;TYPE;DESC;PRIORITY\n1;2026-01-05;Network;Router down, again;3\n2;2026-01-06;;\"Printer jam; tray 2\";2\n"));
             string output = Path.GetTempFileName();
 
             Assert.Equal("Incidence", cfg.Name);
             Assert.True(new frmMain().ExportFile(input, cfg, output));
             Assert.Equal(new[] {
                 "INCIDENCE_ID,INCIDENCE_DATE,CATEGORY,DESCRIPTION,SEVERITY",
-                "1,2026-01-05,Network,Router down,3",
-                "2,2026-01-06,UNKNOWN,Printer jam,2" }, File.ReadAllLines(output));
+                "1,2026-01-05,Network,\"Router down, again\",3",
+                "2,2026-01-06,UNKNOWN,Printer jam; tray 2,2" }, File.ReadAllLines(output));
             Assert.Empty(cfg.Errors);
         }
 
@@ -113,10 +113,10 @@ namespace DataStructureConverter.Tests
         [Fact]
         public void InputFile_MissingOrWithoutHeader_IsInvalid()
         {
-            InputIncidenceFile valid = new InputIncidenceFile(WriteTemp("ID|DATE\tTYPE,DESC\n"));
+            InputIncidenceFile valid = new InputIncidenceFile(WriteTemp("ID|DATE|TYPE, KIND|DESC\n"));
 
             Assert.True(valid.IsValid);
-            Assert.Equal(new[] { "ID", "DATE", "TYPE", "DESC" }, valid.Fields);
+            Assert.Equal(new[] { "ID", "DATE", "TYPE, KIND", "DESC" }, valid.Fields);
             Assert.False(new InputIncidenceFile(WriteTemp("")).IsValid);
             Assert.False(new InputIncidenceFile(Path.Combine(Path.GetTempPath(), "no-such-dir", "in.csv")).IsValid);
         }

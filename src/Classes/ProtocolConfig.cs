@@ -65,7 +65,16 @@ namespace DORDALIA.DataStructureConverter.Classes
 
         public string GetHeaderText(bool includeExtra)
         {
-            return string.Join(",", this.GetOutputFields(includeExtra).Select(f => f.Name));
+            return string.Join(",", this.GetOutputFields(includeExtra).Select(f => Quote(f.Name)));
+        }
+
+        /// <summary>
+        /// A value that holds a comma, a quote or a line break is written quoted, with its quotes
+        /// doubled, so it stays one field of the output.
+        /// </summary>
+        private static string Quote(string value)
+        {
+            return value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
         }
 
         public string GetConvertedRow(List<string> inputFields, string[] row, long lineNumber, bool includeExtra)
@@ -102,7 +111,7 @@ namespace DORDALIA.DataStructureConverter.Classes
                 values.Add(value);
             }
 
-            return string.Join(",", values);
+            return string.Join(",", values.Select(Quote));
         }
 
         private void AddError(long lineNumber, ProtocolVar field, string value, string message)
