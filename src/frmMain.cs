@@ -294,26 +294,26 @@ namespace DORDALIA.DataStructureConverter
                 //Draw first group text
                 if (this.gridProtocol.Columns.Count > 0)
                 {
-                    Rectangle r1 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Position"].Index, -1, true);
-                    int w2 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Name"].Index, -1, true).Width;
-                    int w3 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Label"].Index, -1, true).Width;
+                    Rectangle requiredGroup = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Position"].Index, -1, true);
+                    int nameWidth = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Name"].Index, -1, true).Width;
+                    int labelWidth = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["Label"].Index, -1, true).Width;
 
-                    r1.X += 1;
-                    r1.Y += 1;
-                    r1.Width = r1.Width + w2 + w3 - 2;
-                    r1.Height = r1.Height / 2 - 2;
-                    e.Graphics.FillRectangle(backBrush, r1);
-                    e.Graphics.DrawString("Required protocol fields", fnt, foreBrush, r1, strFormat);
+                    requiredGroup.X += 1;
+                    requiredGroup.Y += 1;
+                    requiredGroup.Width = requiredGroup.Width + nameWidth + labelWidth - 2;
+                    requiredGroup.Height = requiredGroup.Height / 2 - 2;
+                    e.Graphics.FillRectangle(backBrush, requiredGroup);
+                    e.Graphics.DrawString("Required protocol fields", fnt, foreBrush, requiredGroup, strFormat);
 
-                    Rectangle r2 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["MappedColumn"].Index, -1, true);
-                    int w5 = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["ExtraMappedColumn"].Index, -1, true).Width;
+                    Rectangle availableGroup = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["MappedColumn"].Index, -1, true);
+                    int extraWidth = this.gridProtocol.GetCellDisplayRectangle(this.gridProtocol.Columns["ExtraMappedColumn"].Index, -1, true).Width;
 
-                    r2.X += 1;
-                    r2.Y += 1;
-                    r2.Width = r2.Width + w5 - 2;
-                    r2.Height = r2.Height / 2 - 2;
-                    e.Graphics.FillRectangle(backBrush, r2);
-                    e.Graphics.DrawString("Available fields", fnt, foreBrush, r2, strFormat);
+                    availableGroup.X += 1;
+                    availableGroup.Y += 1;
+                    availableGroup.Width = availableGroup.Width + extraWidth - 2;
+                    availableGroup.Height = availableGroup.Height / 2 - 2;
+                    e.Graphics.FillRectangle(backBrush, availableGroup);
+                    e.Graphics.DrawString("Available fields", fnt, foreBrush, availableGroup, strFormat);
                 }
             }
         }
@@ -326,11 +326,11 @@ namespace DORDALIA.DataStructureConverter
         {
             if (e.RowIndex == -1 && e.ColumnIndex > -1)
             {
-                Rectangle r2 = e.CellBounds;
-                r2.Y += e.CellBounds.Height / 2;
-                r2.Height = e.CellBounds.Height / 2;
-                e.PaintBackground(r2, true);
-                e.PaintContent(r2);
+                Rectangle bottomHalf = e.CellBounds;
+                bottomHalf.Y += e.CellBounds.Height / 2;
+                bottomHalf.Height = e.CellBounds.Height / 2;
+                e.PaintBackground(bottomHalf, true);
+                e.PaintContent(bottomHalf);
                 e.Handled = true;
             }
         }
