@@ -456,17 +456,17 @@ namespace DORDALIA.DataStructureConverter
                 return;
             }
 
-            bool hasAllMandatoryFields = true;
+            bool allFieldsMapped = true;
 
             foreach (var field in this.cfg.Fields)
             {
                 // Every field needs a MappedColumn, and extra fields also need an
                 // ExtraMappedColumn. "<< leave blank >>" is a non-empty value, so choosing it
                 // counts as mapped.
-                hasAllMandatoryFields = hasAllMandatoryFields && !string.IsNullOrWhiteSpace(field.MappedColumn) && (!field.IsExtra || !string.IsNullOrWhiteSpace(field.ExtraMappedColumn));
+                allFieldsMapped = allFieldsMapped && !string.IsNullOrWhiteSpace(field.MappedColumn) && (!field.IsExtra || !string.IsNullOrWhiteSpace(field.ExtraMappedColumn));
             }
 
-            if (!hasAllMandatoryFields)
+            if (!allFieldsMapped)
             {
                 MessageBox.Show("All the variables must be mapped to specific columns (or leave blank). Please check!", "Error");
                 return;
