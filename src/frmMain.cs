@@ -174,7 +174,7 @@ namespace DORDALIA.DataStructureConverter
                     }
                     else
                     {
-                        cbSource.Add(new MapColumnField() { Name = (i).ToString() + " - " + cb[i], Value = cb[i] });
+                        cbSource.Add(new MapColumnField() { Name = i.ToString() + " - " + cb[i], Value = cb[i] });
                     }
                 }
 
@@ -225,7 +225,7 @@ namespace DORDALIA.DataStructureConverter
             }
         }
 
-        private void frmMain_Load(object sender, System.EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             this.FAppPath = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
 
@@ -246,11 +246,9 @@ namespace DORDALIA.DataStructureConverter
 
         private void cbProtocol_SelectedValueChanged(object sender, EventArgs e)
         {
-            object o = this.cbProtocol.SelectedValue;
-
-            if (o != null && o is ProtocolConfig)
+            if (this.cbProtocol.SelectedValue is ProtocolConfig selectedProtocol)
             {
-                this.cfg = (ProtocolConfig)o;
+                this.cfg = selectedProtocol;
             }
             else
             {
@@ -352,27 +350,27 @@ namespace DORDALIA.DataStructureConverter
             {
                 if (e.Value is null)
                 {
-                    cPos.Style.BackColor = System.Drawing.Color.Red;
-                    cPos.Style.Font = new System.Drawing.Font(this.gridProtocol.Font, FontStyle.Bold);
-                    cPos.Style.ForeColor = System.Drawing.Color.White;
-                    cName.Style.BackColor = System.Drawing.Color.Red;
-                    cName.Style.Font = new System.Drawing.Font(this.gridProtocol.Font, FontStyle.Bold);
-                    cName.Style.ForeColor = System.Drawing.Color.White;
-                    cLabel.Style.BackColor = System.Drawing.Color.Red;
-                    cLabel.Style.Font = new System.Drawing.Font(this.gridProtocol.Font, FontStyle.Bold);
-                    cLabel.Style.ForeColor = System.Drawing.Color.White;
+                    cPos.Style.BackColor = Color.Red;
+                    cPos.Style.Font = new Font(this.gridProtocol.Font, FontStyle.Bold);
+                    cPos.Style.ForeColor = Color.White;
+                    cName.Style.BackColor = Color.Red;
+                    cName.Style.Font = new Font(this.gridProtocol.Font, FontStyle.Bold);
+                    cName.Style.ForeColor = Color.White;
+                    cLabel.Style.BackColor = Color.Red;
+                    cLabel.Style.Font = new Font(this.gridProtocol.Font, FontStyle.Bold);
+                    cLabel.Style.ForeColor = Color.White;
                 }
                 else
                 {
-                    cPos.Style.BackColor = System.Drawing.Color.White;
+                    cPos.Style.BackColor = Color.White;
                     cPos.Style.Font = this.gridProtocol.Font;
-                    cPos.Style.ForeColor = System.Drawing.Color.DarkGreen;
-                    cName.Style.BackColor = System.Drawing.Color.White;
+                    cPos.Style.ForeColor = Color.DarkGreen;
+                    cName.Style.BackColor = Color.White;
                     cName.Style.Font = this.gridProtocol.Font;
-                    cName.Style.ForeColor = System.Drawing.Color.DarkGreen;
-                    cLabel.Style.BackColor = System.Drawing.Color.White;
+                    cName.Style.ForeColor = Color.DarkGreen;
+                    cLabel.Style.BackColor = Color.White;
                     cLabel.Style.Font = this.gridProtocol.Font;
-                    cLabel.Style.ForeColor = System.Drawing.Color.DarkGreen;
+                    cLabel.Style.ForeColor = Color.DarkGreen;
                 }
             }
         }
@@ -502,7 +500,7 @@ namespace DORDALIA.DataStructureConverter
                 // if the input file contains additional fields not mapped
                 if (additionalFields.Count > 0)
                 {
-                    if (MessageBox.Show("There are additional fields in the input file not used in the final output. Do you want to create an additional file including these fields?", "Additional fields", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show("There are additional fields in the input file not used in the final output. Do you want to create an additional file including these fields?", "Additional fields", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         foreach (string field in additionalFields)
                         {
